@@ -4,6 +4,8 @@ using UnityEngine;
 [Serializable]
 public partial class AxeScript : MonoBehaviour
 {
+	public GameObject parentBone, Axe, roughAxe;
+	public Rigidbody rigid;
 
 	public AxeScript()
 	{
@@ -30,7 +32,6 @@ public partial class AxeScript : MonoBehaviour
         this.Axe.SetActive(true);
         this.roughAxe.SetActive(false);
 		this.transform.parent = null;
-		this.transform.parent = this.parentBone.transform;
 		this.transform.position = new Vector3(this.parentBone.transform.position.x, this.parentBone.transform.position.y, this.parentBone.transform.position.z);
 		this.rigid.useGravity = true;
 		this.transform.rotation = this.parentBone.transform.rotation;

@@ -4,6 +4,7 @@ using UnityEngine;
 [Serializable]
 public partial class Thrower : MonoBehaviour
 {
+	public GameObject theaxe;
 
 	public Thrower()
 	{
