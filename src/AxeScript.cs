@@ -32,7 +32,7 @@ public partial class AxeScript : MonoBehaviour
         this.Axe.SetActive(true);
         this.roughAxe.SetActive(false);
 		this.transform.parent = null;
-		this.transform.position = new Vector3(this.parentBone.transform.position.x, this.parentBone.transform.position.y, this.parentBone.transform.position.z);
+		this.transform.position = this.parentBone.transform.position;
 		this.rigid.useGravity = true;
 		this.transform.rotation = this.parentBone.transform.rotation;
 		this.rigid.AddForce(this.transform.forward * 35000);
